@@ -1,0 +1,7 @@
+using NativeWifi;
+using System.Windows.Forms;
+using System.Web;
+
+namespace ralreNia
+{
+}
