@@ -178,7 +178,7 @@ namespace ralreNia
             {
                 if (e.RowIndex > -1)
                 {
-                    if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == Wlan.Dot11CipherAlgorithm.None)
+                    if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
                     {
                         autoPasswordtb.Enabled = false;
                         autoShowPasswordcb.Enabled = false;
@@ -377,7 +377,7 @@ namespace ralreNia
             {
                 int selectedSearchedHotSpot = autoWifiScandgv.SelectedRows[0].Index;
 
-                if ((int)objWifiList[selectedSearchedHotSpot].Authentication != 0 && objWifiList[selectedSearchedHotSpot].Encryption == Wlan.Dot11CipherAlgorithm.None && autoPasswordtb.Text != "")
+                if ((int)objWifiList[selectedSearchedHotSpot].Authentication != 0 && objWifiList[selectedSearchedHotSpot].Encryption == NetworkHelper.WifiEncryption.None && autoPasswordtb.Text != "")
                 {
                     MessageBox.Show("The selected network does not require a password.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -489,7 +489,7 @@ namespace ralreNia
         {
             if (e.RowIndex >= 0)
             {
-                if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == Wlan.Dot11CipherAlgorithm.None)
+                if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
                 {
                     autoPasswordtb.Enabled = false;
                     autoShowPasswordcb.Enabled = false;

@@ -12,7 +12,7 @@ namespace ralreNia {
     /// Describes one scanned network and holds static helpers that locate the adapter's setup page.
     /// CompareTo sorts instances strongest first.
     /// </summary>
-    public class NetworkHelper : IComparable {
+    public partial class NetworkHelper : IComparable {
         /// <summary>
         /// Network Wifi Authentication
         /// </summary>
@@ -74,6 +74,14 @@ namespace ralreNia {
             }
             else {
                 _Signal = Properties.Resources.signalImage0;
+            }
+
+            // Secured is false only when authentication is open and there is no cipher.
+            if (Authentication == Wlan.Dot11AuthAlgorithm.IEEE80211_Open && Encryption == Wlan.Dot11CipherAlgorithm.None) {
+                Secured = false;
+            }
+            else {
+                Secured = true;
             }
 
             // If the authentication algorithm is not listed, Authentication keeps its default of
