@@ -105,9 +105,6 @@ namespace ralreNia
                                             if (dupe == false)
                                             {
                                                 wList.Add(qfi);
-                                            }
-                                            else
-                                            {
                                                 rcs = true;
                                             }
 
@@ -377,7 +374,7 @@ namespace ralreNia
             {
                 int selectedSearchedHotSpot = autoWifiScandgv.SelectedRows[0].Index;
 
-                if ((int)objWifiList[selectedSearchedHotSpot].Authentication != 0 && objWifiList[selectedSearchedHotSpot].Encryption == NetworkHelper.WifiEncryption.None && autoPasswordtb.Text != "")
+                if ((int)objWifiList[selectedSearchedHotSpot].Authentication == 0 && objWifiList[selectedSearchedHotSpot].Encryption == NetworkHelper.WifiEncryption.None && autoPasswordtb.Text != "")
                 {
                     MessageBox.Show("The selected network does not require a password.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
