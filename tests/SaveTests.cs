@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -98,6 +99,38 @@ namespace ralreNia.Tests
                 Environment.SetEnvironmentVariable("WLAN_NETWORKS", null);
                 Assert.Equal("Typed Net 3 pw 6", ManualSave("WPA2", "AES"));
                 Assert.Equal("Typed Net 1 pw 1", ManualSave("Shared/WEP", "WEP"));
+            });
+        }
+
+        [Fact]
+        public void ManualSaveOffersTheCiphersOfTheModeAndWantsANameAndPassword()
+        {
+            Ui.Run(() =>
+            {
+                Environment.SetEnvironmentVariable("WLAN_NETWORKS", null);
+                using (AdapterServer adapter = new AdapterServer("10.77.0.12"))
+                using (MainForm form = Open("10.77.0.12"))
+                {
+                    ComboBox security = Ui.Find<ComboBox>(form, "manSecurityddl");
+                    ComboBox encryption = Ui.Find<ComboBox>(form, "manEncryptionddl");
+                    Button save = Ui.Find<Button>(form, "manSubmitbt");
+                    string offered = "";
+                    foreach (string mode in new[] { "None", "Shared/WEP", "WPA", "WPA2" })
+                    {
+                        security.SelectedItem = mode;
+                        offered += mode + ":" + string.Join("/", encryption.Items.Cast<string>()) + " ";
+                    }
+                    Assert.Equal("None:None/WEP Shared/WEP:WEP WPA:TKIP/AES WPA2:TKIP/AES ", offered);
+
+                    Assert.Equal("Please enter a SSID", Ui.MessageOf(save.PerformClick));
+                    Ui.Find<TextBox>(form, "manSSIDtb").Text = "Typed Net";
+                    Assert.Equal("The selected network requires a password.", Ui.MessageOf(save.PerformClick));
+                    security.SelectedItem = "None";
+                    encryption.SelectedItem = "WEP";
+                    Assert.Equal("The selected network requires a password.", Ui.MessageOf(save.PerformClick));
+                    Application.DoEvents();
+                    Assert.Empty(adapter.Posts);
+                }
             });
         }
     }

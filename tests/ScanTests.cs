@@ -19,29 +19,6 @@ namespace ralreNia.Tests
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
-        /// <summary>Runs the action, closes the message box it opens and returns its text.</summary>
-        private static string MessageOf(Action action)
-        {
-            string text = null;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open.GetType().Name == "MessageBoxForm")
-                        {
-                            text = (string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
-                            timer.Stop();
-                            open.Close();
-                            return;
-                        }
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
-
         [Fact]
         public void ScanListsEachNetworkOnceStrongestFirstAsTheAdapterTakesIt()
         {
@@ -110,12 +87,12 @@ namespace ralreNia.Tests
                     Button save = Ui.Find<Button>(form, "autoSubmitb");
 
                     grid.ClearSelection();
-                    Assert.Equal("Please select a wifi connection.", MessageOf(save.PerformClick));
+                    Assert.Equal("Please select a wifi connection.", Ui.MessageOf(save.PerformClick));
                     grid.Rows[0].Selected = true;
-                    Assert.Equal("The selected network requires a password.", MessageOf(save.PerformClick));
+                    Assert.Equal("The selected network requires a password.", Ui.MessageOf(save.PerformClick));
                     grid.Rows[1].Selected = true;
                     password.Text = "typed";
-                    Assert.Equal("The selected network does not require a password.", MessageOf(save.PerformClick));
+                    Assert.Equal("The selected network does not require a password.", Ui.MessageOf(save.PerformClick));
 
                     Application.DoEvents();
                     Assert.Empty(adapter.Posts);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -51,6 +52,29 @@ namespace ralreNia.Tests
                 Thread.Sleep(10);
             }
             Assert.True(condition(), "timed out");
+        }
+
+        /// <summary>Runs the action, closes the message box it opens and returns its text.</summary>
+        public static string MessageOf(Action action)
+        {
+            string text = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.GetType().Name == "MessageBoxForm")
+                        {
+                            text = (string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
+                            timer.Stop();
+                            open.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
         }
 
         public static T Find<T>(Form form, string name) where T : Control
