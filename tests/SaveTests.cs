@@ -8,12 +8,16 @@ namespace ralreNia.Tests
 {
     public class SaveTests
     {
-        /// <summary>Points the NativeWifi stand-in at one interface that sees these networks.</summary>
-        internal static void Networks(params string[] lines)
+        /// <summary>Points the NativeWifi stand-in at one interface per text, one network a line.</summary>
+        internal static void Networks(params string[] interfaces)
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllLines(file, lines);
-            Environment.SetEnvironmentVariable("WLAN_NETWORKS", file);
+            string[] files = Array.ConvertAll(interfaces, networks =>
+            {
+                string file = Path.GetTempFileName();
+                File.WriteAllText(file, networks);
+                return file;
+            });
+            Environment.SetEnvironmentVariable("WLAN_NETWORKS", string.Join(":", files));
         }
 
         /// <summary>Creates and shows MainForm as Program does, with this adapter address.</summary>

@@ -24,10 +24,8 @@ namespace ralreNia.Tests
         {
             Ui.Run(() =>
             {
-                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP", ",95,RSNA_PSK,CCMP", "Office,70,WPA_PSK,TKIP");
-                string first = Environment.GetEnvironmentVariable("WLAN_NETWORKS");
-                SaveTests.Networks("Office,75,WPA_PSK,TKIP", "Old Router,40,IEEE80211_SharedKey,WEP", "Cafe,10,IEEE80211_Open,WEP40");
-                Environment.SetEnvironmentVariable("WLAN_NETWORKS", first + ":" + Environment.GetEnvironmentVariable("WLAN_NETWORKS"));
+                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP\n,95,RSNA_PSK,CCMP\nOffice,70,WPA_PSK,TKIP",
+                    "Office,75,WPA_PSK,TKIP\nOld Router,40,IEEE80211_SharedKey,WEP\nCafe,10,IEEE80211_Open,WEP40");
                 using (MainForm form = SaveTests.Open("10.77.0.12"))
                 {
                     DataGridView grid = Ui.Find<DataGridView>(form, "autoWifiScandgv");
@@ -58,7 +56,7 @@ namespace ralreNia.Tests
         {
             Ui.Run(() =>
             {
-                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP", "Cafe,10,IEEE80211_Open,None");
+                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP\nCafe,10,IEEE80211_Open,None");
                 using (MainForm form = SaveTests.Open("10.77.0.12"))
                 {
                     DataGridView grid = Ui.Find<DataGridView>(form, "autoWifiScandgv");
@@ -78,7 +76,7 @@ namespace ralreNia.Tests
         {
             Ui.Run(() =>
             {
-                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP", "Cafe,10,IEEE80211_Open,None");
+                SaveTests.Networks("Home Net,90,RSNA_PSK,CCMP\nCafe,10,IEEE80211_Open,None");
                 using (AdapterServer adapter = new AdapterServer("10.77.0.12"))
                 using (MainForm form = SaveTests.Open("10.77.0.12"))
                 {

@@ -72,8 +72,8 @@ namespace ralreNia.Tests
                             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                                 .Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
                         }
+                    Ui.PumpUntil(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 2);
                 });
-                Ui.PumpUntil(() => File.Exists(opened) && File.ReadAllLines(opened).Length == 2);
                 Assert.All(File.ReadAllLines(opened), line => Assert.EndsWith("/http://www.vendor.example/en/downloads", line));
             }
             finally
