@@ -228,14 +228,15 @@ namespace ralreNia {
                     HttpWebRequest wrest = (HttpWebRequest)WebRequest.Create
                                   ("http://" + ipAddress + webPage);
                     wrest.Timeout = 10000;
-                    HttpWebResponse wresp = (HttpWebResponse)wrest.GetResponse();
-                    Encoding dataEncode = Encoding.GetEncoding(wresp.CharacterSet);
-                    using (StreamReader SR = new StreamReader((wresp.GetResponseStream()), dataEncode)) {
-                        string strPage = SR.ReadToEnd();
-                        strPage = strPage.ToLower();
-                        // Both markers and the page are lower-cased, so the match ignores case.
-                        if (strPage.IndexOf(renvalioFormName.ToLower()) != -1 && strPage.IndexOf(duowifilocaterstr.ToLower()) != -1)
-                            return true;
+                    using (HttpWebResponse wresp = (HttpWebResponse)wrest.GetResponse()) {
+                        Encoding dataEncode = Encoding.GetEncoding(wresp.CharacterSet);
+                        using (StreamReader SR = new StreamReader((wresp.GetResponseStream()), dataEncode)) {
+                            string strPage = SR.ReadToEnd();
+                            strPage = strPage.ToLower();
+                            // Both markers and the page are lower-cased, so the match ignores case.
+                            if (strPage.IndexOf(renvalioFormName.ToLower()) != -1 && strPage.IndexOf(duowifilocaterstr.ToLower()) != -1)
+                                return true;
+                        }
                     }
                 }
             }
