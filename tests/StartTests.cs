@@ -14,12 +14,8 @@ namespace ralreNia.Tests
         {
             Ui.Run(() =>
             {
-                using (MainForm form = new MainForm())
+                using (MainForm form = SaveTests.Open("10.77.0.12"))
                 {
-                    form.DeviceIP = "10.77.0.12";
-                    form.Show();
-                    Application.DoEvents();
-
                     StatusStrip status = Ui.Find<StatusStrip>(form, "renvaLiostatuss");
                     Assert.Equal("DUO WiFi IP: 10.77.0.12", status.Items["ipLabel"].Text);
                     TabControl tabs = Ui.Find<TabControl>(form, "renvaLioDUOtab");
