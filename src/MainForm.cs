@@ -414,7 +414,7 @@ namespace ralreNia
                 post.Url = deviceIp;
                 if (post.Url != null)
                 {
-                    post.Url = "http://" + post.Url + "/u.htm";
+                    post.Url = "http://" + post.Url + NetworkHelper.webPage;
                     post.Type = PostSubmitter.PostTypeEnum.Post;
                     // Local copy so the whole request uses one index.
                     int selectedIndex = this.selectedIndex;
@@ -590,7 +590,7 @@ namespace ralreNia
                 post.Url = DeviceIP;
                 if (post.Url != null)
                 {
-                    post.Url = "http://" + post.Url + "/u.htm";
+                    post.Url = "http://" + post.Url + NetworkHelper.webPage;
                     post.Type = PostSubmitter.PostTypeEnum.Post;
 
                     post.PostItems.Add("HSSID", objWifiList[0].SSID);

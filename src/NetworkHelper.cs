@@ -174,7 +174,7 @@ namespace ralreNia {
                 try {
                     if (LastNumber - counter > 1) {
                         tempIP = ClassA + (LastNumber - counter).ToString();
-                        if (checkIp(tempIP, 500))
+                        if (checkIp(tempIP, pingTimeout))
                             return tempIP;
                     }
                 }
@@ -198,7 +198,7 @@ namespace ralreNia {
                 try {
                     if (counter + LastNumber < 255) {
                         tempIP = ClassA + (counter + LastNumber).ToString();
-                        if (checkIp(tempIP, 500))
+                        if (checkIp(tempIP, pingTimeout))
                             return tempIP;
                     }
                     else {
@@ -219,7 +219,7 @@ namespace ralreNia {
         /// form name and the scan heading. Any exception yields false, including one from an
         /// unrecognized response charset.
         /// </summary>
-        public static bool checkIp(string ipAddress, int timeout = 500) {
+        public static bool checkIp(string ipAddress, int timeout = pingTimeout) {
             try {
                 Ping Pinger = new Ping();
                 PingReply PingReply = Pinger.Send(ipAddress, timeout);
@@ -227,7 +227,7 @@ namespace ralreNia {
                 if (PingReply.Status == IPStatus.Success) {
                     HttpWebRequest wrest = (HttpWebRequest)WebRequest.Create
                                   ("http://" + ipAddress + webPage);
-                    wrest.Timeout = 10000;
+                    wrest.Timeout = webTimeout;
                     using (HttpWebResponse wresp = (HttpWebResponse)wrest.GetResponse()) {
                         Encoding dataEncode = Encoding.GetEncoding(wresp.CharacterSet);
                         using (StreamReader SR = new StreamReader((wresp.GetResponseStream()), dataEncode)) {
@@ -315,7 +315,6 @@ namespace ralreNia {
         }
 
         public static string getAdapterIPAddress() {
-            string IpAddress = null;
             try {
                 NetworkInterface[] NetworkAdapters = NetworkInterface.GetAllNetworkInterfaces();
                 foreach (NetworkInterface AdapterInfo in NetworkAdapters) {
@@ -335,8 +334,8 @@ namespace ralreNia {
                             }
 
                             // The device is expected at host number 2 on the adapter's subnet.
-                            if (checkIp(ClassAIPAddress + "2"))
-                                return IpAddress = ClassAIPAddress + "2";
+                            if (checkIp(ClassAIPAddress + defaultDeviceIP))
+                                return ClassAIPAddress + defaultDeviceIP;
                             return null;
                         }
                     }
@@ -347,7 +346,7 @@ namespace ralreNia {
                     }
                 }
 
-                return IpAddress;
+                return null;
             }
             catch (Exception) {
                 MessageBox.Show("Error: Creating Connection");
