@@ -175,7 +175,7 @@ namespace ralreNia
             {
                 if (e.RowIndex > -1)
                 {
-                    if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
+                    if (objWifiList[e.RowIndex].Authentication == NetworkHelper.WifiAuthentication.None && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
                     {
                         autoPasswordtb.Enabled = false;
                         autoShowPasswordcb.Enabled = false;
@@ -374,13 +374,13 @@ namespace ralreNia
             {
                 int selectedSearchedHotSpot = autoWifiScandgv.SelectedRows[0].Index;
 
-                if ((int)objWifiList[selectedSearchedHotSpot].Authentication == 0 && objWifiList[selectedSearchedHotSpot].Encryption == NetworkHelper.WifiEncryption.None && autoPasswordtb.Text != "")
+                if (objWifiList[selectedSearchedHotSpot].Authentication == NetworkHelper.WifiAuthentication.None && objWifiList[selectedSearchedHotSpot].Encryption == NetworkHelper.WifiEncryption.None && autoPasswordtb.Text != "")
                 {
                     MessageBox.Show("The selected network does not require a password.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
-                if ((int)objWifiList[selectedSearchedHotSpot].Authentication != 0 && autoPasswordtb.Text == "")
+                if (objWifiList[selectedSearchedHotSpot].Authentication != NetworkHelper.WifiAuthentication.None && autoPasswordtb.Text == "")
                 {
                     MessageBox.Show("The selected network requires a password.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -486,7 +486,7 @@ namespace ralreNia
         {
             if (e.RowIndex >= 0)
             {
-                if ((int)objWifiList[e.RowIndex].Authentication == 0 && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
+                if (objWifiList[e.RowIndex].Authentication == NetworkHelper.WifiAuthentication.None && objWifiList[e.RowIndex].Encryption == NetworkHelper.WifiEncryption.None)
                 {
                     autoPasswordtb.Enabled = false;
                     autoShowPasswordcb.Enabled = false;
@@ -696,15 +696,15 @@ namespace ralreNia
             int i = 0;
             if (manEncryptionddl.Text == "WEP")
             {
-                i = 1;
+                i = (int)NetworkHelper.WifiEncryption.WEP;
             }
             else if (manEncryptionddl.Text == "TKIP")
             {
-                i = 5;
+                i = (int)NetworkHelper.WifiEncryption.TKIP;
             }
             else if (manEncryptionddl.Text == "AES")
             {
-                i = 6;
+                i = (int)NetworkHelper.WifiEncryption.AES;
             }
             else
             {
