@@ -167,13 +167,13 @@ namespace ralreNia {
         /// Probes LastNumber-25 up to LastNumber in rising order and skips host numbers 0 and 1.
         /// Host .40 tries .15 through .40, and host .10 tries .2 through .10.
         /// </summary>
-        private static string checkDownRange(string ClassA, int LastNumber) {
+        private static string checkDownRange(string NetworkPrefix, int LastNumber) {
             int counter;
             string tempIP;
             for (counter = 25; counter >= 0; counter--) {
                 try {
                     if (LastNumber - counter > 1) {
-                        tempIP = ClassA + (LastNumber - counter).ToString();
+                        tempIP = NetworkPrefix + (LastNumber - counter).ToString();
                         if (checkIp(tempIP, pingTimeout))
                             return tempIP;
                     }
@@ -191,13 +191,13 @@ namespace ralreNia {
         /// Probes LastNumber+1 through LastNumber+25 and stops before 255. Host .240 tries .241
         /// through .254.
         /// </summary>
-        private static string checkUpRange(string ClassA, int LastNumber) {
+        private static string checkUpRange(string NetworkPrefix, int LastNumber) {
             int counter;
             string tempIP;
             for (counter = 1; counter <= 25; counter++) {
                 try {
                     if (counter + LastNumber < 255) {
-                        tempIP = ClassA + (counter + LastNumber).ToString();
+                        tempIP = NetworkPrefix + (counter + LastNumber).ToString();
                         if (checkIp(tempIP, pingTimeout))
                             return tempIP;
                     }
@@ -275,17 +275,17 @@ namespace ralreNia {
                         // IPv6 and loopback addresses are skipped, so each address parsed below is
                         // IPv4.
                         if (IP.AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6 && !System.Net.IPAddress.IsLoopback(IP)) {
-                            string ClassAIPAddress = IP.ToString().Substring(0, IP.ToString().LastIndexOf(".") + 1);
+                            string NetworkPrefix = IP.ToString().Substring(0, IP.ToString().LastIndexOf(".") + 1);
                             // The text after the last dot is the host number, for example 40 in
                             // 192.168.1.40.
                             int lastPart = Int32.Parse(IP.ToString().Substring(IP.ToString().LastIndexOf(".") + 1));
                             //check up first, if that fails check down
-                            String IpUp = checkUpRange(ClassAIPAddress, lastPart);
+                            String IpUp = checkUpRange(NetworkPrefix, lastPart);
                             if (IpUp != null)
                                 return IpUp;
                             // The down range is tried only after the whole up range has failed for
                             // this address.
-                            String IpDown = checkDownRange(ClassAIPAddress, lastPart);
+                            String IpDown = checkDownRange(NetworkPrefix, lastPart);
                             if (IpDown != null)
                                 return IpDown;
                         }
@@ -322,7 +322,7 @@ namespace ralreNia {
                         // Only the first adapter whose description contains the adapter name is
                         // probed. A miss there returns null without checking later adapters.
                         if (AdapterInfo.Description.IndexOf(duoAdapterName) != -1) {
-                            string ClassAIPAddress = "";
+                            string NetworkPrefix = "";
                             // If several addresses contain a dot, the prefix from the last one is
                             // used.
                             for (int i = 0; i <= AdapterInfo.GetIPProperties().UnicastAddresses.Count - 1; i++) {
@@ -330,12 +330,12 @@ namespace ralreNia {
                                 AdapterInfo.GetIPProperties().UnicastAddresses[i].Address;
                                 int Position = myIPAddress.ToString().LastIndexOf('.');
                                 if (Position != -1)
-                                    ClassAIPAddress = myIPAddress.ToString().Substring(0, Position + 1);
+                                    NetworkPrefix = myIPAddress.ToString().Substring(0, Position + 1);
                             }
 
                             // The device is expected at host number 2 on the adapter's subnet.
-                            if (checkIp(ClassAIPAddress + defaultDeviceIP))
-                                return ClassAIPAddress + defaultDeviceIP;
+                            if (checkIp(NetworkPrefix + defaultDeviceIP))
+                                return NetworkPrefix + defaultDeviceIP;
                             return null;
                         }
                     }
