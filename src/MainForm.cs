@@ -66,7 +66,7 @@ namespace ralreNia
         public void scanWifi()
         {
             List<NetworkHelper> wList = new List<NetworkHelper>();
-            var rcs = false;
+            var networkFound = false;
             try
             {
                 WlanClient client = new WlanClient();
@@ -81,31 +81,31 @@ namespace ralreNia
                             Wlan.WlanAvailableNetwork[] networks = wlanIface.GetAvailableNetworkList(0);
                             foreach (Wlan.WlanAvailableNetwork network in networks)
                             {
-                                // Holds the decoded SSID text. An empty SSID is not listed.
-                                string macAddress = GetStringForSSID(network.dot11Ssid);
+                                // An empty SSID is not listed.
+                                string ssid = GetStringForSSID(network.dot11Ssid);
 
                                 bool dupe = false;
 
-                                if (macAddress != "")
+                                if (ssid != "")
                                 {
                                     // The unsigned signal quality is turned into an int through
                                     // its text form.
-                                    NetworkHelper qfi = new NetworkHelper(GetStringForSSID(network.dot11Ssid), int.Parse(network.wlanSignalQuality.ToString()), network.dot11DefaultAuthAlgorithm, network.dot11DefaultCipherAlgorithm);
-                                            foreach (NetworkHelper i in wList)
+                                    NetworkHelper scannedNetwork = new NetworkHelper(GetStringForSSID(network.dot11Ssid), int.Parse(network.wlanSignalQuality.ToString()), network.dot11DefaultAuthAlgorithm, network.dot11DefaultCipherAlgorithm);
+                                            foreach (NetworkHelper listedNetwork in wList)
                                             {
                                                 // Duplicates are matched on SSID, authentication and
                                                 // cipher only. The first sighting's strength is
                                                 // kept, even if a later interface reports a stronger
                                                 // signal.
-                                                if (i.SSID == qfi.SSID && i.Authentication == qfi.Authentication && i.Encryption == qfi.Encryption)
+                                                if (listedNetwork.SSID == scannedNetwork.SSID && listedNetwork.Authentication == scannedNetwork.Authentication && listedNetwork.Encryption == scannedNetwork.Encryption)
                                                 {
                                                     dupe = true;
                                                 }
                                             }
                                             if (dupe == false)
                                             {
-                                                wList.Add(qfi);
-                                                rcs = true;
+                                                wList.Add(scannedNetwork);
+                                                networkFound = true;
                                             }
 
                                 }
@@ -128,7 +128,7 @@ namespace ralreNia
 
             }
 
-            if (rcs == false)
+            if (networkFound == false)
             {
                 renvaLioDUOtab.SelectedTab = renvaLioDUOtab.TabPages[1];
                 wList.Clear();
