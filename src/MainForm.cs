@@ -88,9 +88,7 @@ namespace ralreNia
 
                                 if (ssid != "")
                                 {
-                                    // The unsigned signal quality is turned into an int through
-                                    // its text form.
-                                    NetworkHelper scannedNetwork = new NetworkHelper(GetStringForSSID(network.dot11Ssid), int.Parse(network.wlanSignalQuality.ToString()), network.dot11DefaultAuthAlgorithm, network.dot11DefaultCipherAlgorithm);
+                                    NetworkHelper scannedNetwork = new NetworkHelper(ssid, (int)network.wlanSignalQuality, network.dot11DefaultAuthAlgorithm, network.dot11DefaultCipherAlgorithm);
                                             foreach (NetworkHelper listedNetwork in wList)
                                             {
                                                 // Duplicates are matched on SSID, authentication and
@@ -111,19 +109,19 @@ namespace ralreNia
                                 }
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
 
                         }
                     }
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -187,7 +185,7 @@ namespace ralreNia
                     }
                 }
                
-            }catch(Exception ex){
+            }catch(Exception){
                 scanWifi();
             }
         }
@@ -442,7 +440,7 @@ namespace ralreNia
                     e.Result = bwConfig;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 bwConfig.Result = false;
                 bwConfig.Message = "Error saving settings to DUO WiFi.";
@@ -616,7 +614,7 @@ namespace ralreNia
                     e.Result = bwConfig;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Error saving settings to DUO WiFi.", "Error: ME-002", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 bwConfig.Title = "Error";
