@@ -695,8 +695,8 @@ namespace ralreNia
             // 
             // autorenvaLioDUObk
             // 
-            this.autorenvaLioDUObk.DoWork += new System.ComponentModel.DoWorkEventHandler(this.renvaLioDUObk_DoWork);
-            this.autorenvaLioDUObk.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.renvaLioDUObk_RunWorkerCompleted);
+            this.autorenvaLioDUObk.DoWork += new System.ComponentModel.DoWorkEventHandler(this.autorenvaLioDUObk_DoWork);
+            this.autorenvaLioDUObk.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.autorenvaLioDUObk_RunWorkerCompleted);
             // 
             // manRENVALIODUObk
             // 

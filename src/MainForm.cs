@@ -402,7 +402,7 @@ namespace ralreNia
         /// formPassword. The enum values are sent as integers in HSM and HSA. Success here means
         /// Post returned without throwing.
         /// </summary>
-        private void renvaLioDUObk_DoWork(object sender, DoWorkEventArgs e)
+        private void autorenvaLioDUObk_DoWork(object sender, DoWorkEventArgs e)
         {
             BW_Config bwConfig = new BW_Config();
 
@@ -452,7 +452,7 @@ namespace ralreNia
         /// <summary>
         /// Every shown DoWork path sets e.Result, so the cast always yields a BW_Config.
         /// </summary>
-        private void renvaLioDUObk_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void autorenvaLioDUObk_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             BW_Config bwConfig = e.Result as BW_Config;
 
