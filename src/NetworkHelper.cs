@@ -41,7 +41,7 @@ namespace ralreNia {
         private WifiEncryption _encryption;
         private Image _Signal;
         private string _SSID;
-        private int _strengh;
+        private int _strength;
         public const string webPage = "/u.htm";
         private const string defaultDeviceIP = "2";
         private const string duoAdapterName = "TK6000";
@@ -52,9 +52,9 @@ namespace ralreNia {
         private const int webTimeout = 10000;
         public bool USBMode = false;
 
-        public NetworkHelper(string SSID, int Stregnth, Wlan.Dot11AuthAlgorithm Authentication, Wlan.Dot11CipherAlgorithm Encryption) {
+        public NetworkHelper(string SSID, int Strength, Wlan.Dot11AuthAlgorithm Authentication, Wlan.Dot11CipherAlgorithm Encryption) {
             _SSID = SSID;
-            _strengh = Stregnth;
+            _strength = Strength;
             // Signal buckets are 16 wide. For example, 70 gets signalImage4, and 19 or below gets
             // signalImage0.
             if (Strength >= 84) {
@@ -159,8 +159,8 @@ namespace ralreNia {
         }
 
         public int Strength {
-            get { return _strengh; }
-            set { _strengh = value; }
+            get { return _strength; }
+            set { _strength = value; }
         }
 
         /// <summary>
@@ -305,11 +305,10 @@ namespace ralreNia {
         /// </summary>
         public int CompareTo(object WifiConnection) {
             NetworkHelper CompareConnection = (NetworkHelper)WifiConnection;
-            NetworkHelper Currentconnection = this;
 
-            if (CompareConnection.Strength > Currentconnection.Strength)
+            if (CompareConnection.Strength > Strength)
                 return 1;
-            else if (CompareConnection.Strength < Currentconnection.Strength)
+            else if (CompareConnection.Strength < Strength)
                 return -1;
             return 0;
         }
