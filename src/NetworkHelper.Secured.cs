@@ -10,7 +10,7 @@ namespace ralreNia
     public partial class NetworkHelper : IComparable
     {
         /// <summary>
-        /// Gets whether the netowkr is secured
+        /// Gets whether the network is secured
         /// </summary>
         public Boolean Secured { get; private set; }       
 

@@ -230,7 +230,7 @@ namespace ralreNia {
                     wrest.Timeout = webTimeout;
                     using (HttpWebResponse wresp = (HttpWebResponse)wrest.GetResponse()) {
                         Encoding dataEncode = Encoding.GetEncoding(wresp.CharacterSet);
-                        using (StreamReader SR = new StreamReader((wresp.GetResponseStream()), dataEncode)) {
+                        using (StreamReader SR = new StreamReader(wresp.GetResponseStream(), dataEncode)) {
                             string strPage = SR.ReadToEnd();
                             strPage = strPage.ToLower();
                             // Both markers and the page are lower-cased, so the match ignores case.
