@@ -156,7 +156,7 @@ namespace ralreNia
             }
             else
             {
-                toogleAlert(false);
+                toggleAlert(false);
                 disableForMessageConfirmation(true);
                 // Add appends, so the manual page returns to index 1 after the automatic page.
                 renvaLioDUOtab.TabPages.Add(TabPages[1]);
@@ -325,16 +325,16 @@ namespace ralreNia
             this.Close();
         }
 
-        //Toogle Record Alert controlls
-        private void toogleAlert(bool toogle)
+        //Toggle Record Alert controls
+        private void toggleAlert(bool toggle)
         {
-            autoalertpb.Visible = toogle;
-            autoAlertl.Visible = toogle;
-            autoActionb.Visible = toogle;
+            autoalertpb.Visible = toggle;
+            autoAlertl.Visible = toggle;
+            autoActionb.Visible = toggle;
 
-            manalertpb.Visible = toogle;
-            manalertl.Visible = toogle;
-            manActionb.Visible = toogle;
+            manalertpb.Visible = toggle;
+            manalertl.Visible = toggle;
+            manActionb.Visible = toggle;
 
             groupBox1.Text = "Available Networks";
             groupBox2.Text = "Manual";
@@ -527,7 +527,7 @@ namespace ralreNia
             }
             else
             {
-                toogleAlert(false);
+                toggleAlert(false);
                 disableForMessageConfirmation(true);
                 renvaLioDUOtab.TabPages.Insert(0, TabPages[0]);
             }
