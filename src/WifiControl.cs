@@ -1,7 +1,0 @@
-using NativeWifi;
-using System.Windows.Forms;
-using System.Web;
-
-namespace ralreNia
-{
-}
